@@ -1,0 +1,7 @@
+namespace packet
+{
+	[ProtoBuf.ProtoContractAttribute (Name=@"ChampionshipMatchSlot")]
+	public enum ChampionshipMatchSlot
+	{
+	}
+}

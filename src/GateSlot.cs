@@ -1,0 +1,7 @@
+namespace packet
+{
+	[ProtoBuf.ProtoContractAttribute (Name=@"GateSlot")]
+	public enum GateSlot
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace packet
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SiegeEntry")]
+    public partial class SiegeEntry : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
