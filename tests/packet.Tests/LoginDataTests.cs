@@ -23,7 +23,7 @@ namespace packet.Tests
                 currentItem = new BuildItem { kind = "k", id = "i", currentTime = -1, buildTime = 60 } };
             building.decoList.Add("d1");
             building.decoList.Add("d2");
-            var back = Wire.Check(building, "0A026231 1204666172 6D 1805 20AC02 2A014C 320133 3803"
+            var back = Wire.Check(building, "0A026231 12046661726D 1805 20AC02 2A014C 320133 3803"
                 + "420A 0A016B 120169 1801 2078" + "62026431 62026432");
             Assert.Equal(300u, back.y);
             Assert.Equal(-2, back.constructRemainTime);
