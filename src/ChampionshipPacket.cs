@@ -344,7 +344,7 @@ namespace packet
             set { _attackerBeforeTier = value; }
         }
         private string _defenderAfterTier;
-        [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"defenderAfterTier", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"defenderAfterTier", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string defenderAfterTier
         {
             get { return _defenderAfterTier; }
@@ -358,7 +358,7 @@ namespace packet
             set { _defenderBeforeTier = value; }
         }
         private string _attackerAfterTier;
-        [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"attackerAfterTier", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"attackerAfterTier", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string attackerAfterTier
         {
             get { return _attackerAfterTier; }

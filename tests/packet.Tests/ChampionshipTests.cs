@@ -36,12 +36,14 @@ namespace packet.Tests
             var history = new ChampionshipHistory { id = "h1", category = "c", status = "done", attacker = force,
                 defender = new ChampionshipMatchForce { user = NewUser(), slot = (ChampionshipMatchSlot)1, tier = "silver" },
                 attackerBeforeScore = 1500, attackerAfterScore = 1520, defenderBeforeScore = 900, defenderAfterScore = 880,
-                attackerBeforeTier = "gold", attackerAfterTier = "gold", defenderBeforeTier = "silver", defenderAfterTier = "bronze", created = -100 };
+                attackerBeforeTier = "gold", attackerAfterTier = "plat", defenderBeforeTier = "silver", defenderAfterTier = "bronze", created = -100 };
+            // Tiers as the scores are: attacker before 10 and after 11, defender before 12 and after 13; then created.
+            Assert.EndsWith("5204676F6C64" + "5A04706C6174" + "620673696C766572" + "6A0662726F6E7A65" + "70C701", Wire.Encode(history));
             history = Wire.Decode<ChampionshipHistory>(Wire.Encode(history));
             Assert.Equal("silver", history.defender.tier);
             Assert.Equal(880u, history.defenderAfterScore);
             Assert.Equal("bronze", history.defenderAfterTier);
-            Assert.Equal("gold", history.attackerAfterTier);
+            Assert.Equal("plat", history.attackerAfterTier);
             Assert.Equal(-100, history.created);
 
             var trial = new Trial { addCount = 1, trialPoint = 20, dailyRewarded = true, endRemainSeconds = -1 };
