@@ -38,8 +38,9 @@ namespace packet.Tests
                 attackerBeforeScore = 1500, attackerAfterScore = 1520, defenderBeforeScore = 900, defenderAfterScore = 880,
                 attackerBeforeTier = "gold", attackerAfterTier = "plat", defenderBeforeTier = "silver", defenderAfterTier = "bronze", created = -100 };
             // Tiers as the scores are: attacker before 10 and after 11, defender before 12 and after 13; then created.
-            Assert.EndsWith("5204676F6C64" + "5A04706C6174" + "620673696C766572" + "6A0662726F6E7A65" + "70C701", Wire.Encode(history));
-            history = Wire.Decode<ChampionshipHistory>(Wire.Encode(history));
+            var historyHex = Wire.Encode(history);
+            Assert.EndsWith("5204676F6C64" + "5A04706C6174" + "620673696C766572" + "6A0662726F6E7A65" + "70C701", historyHex);
+            history = Wire.Decode<ChampionshipHistory>(historyHex);
             Assert.Equal("silver", history.defender.tier);
             Assert.Equal(880u, history.defenderAfterScore);
             Assert.Equal("bronze", history.defenderAfterTier);
