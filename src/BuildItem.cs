@@ -44,8 +44,7 @@ namespace packet
         
         public float GetProgress(float last_updated_time)
         {
-            float currentTime = Time.realtimeSinceStartup - last_updated_time + (float)this.currentTime;
-            float buildTime = (float)this.buildTime;
+            float currentTime = Time.realtimeSinceStartup - last_updated_time + this.currentTime;
             return Mathf.Clamp(currentTime / buildTime, 0f, 1f);
         }
     }
