@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 3: start and finish a battle, with its waves, forces and units.
+    // Start and finish a battle, with its waves, forces and units.
     public class BattleTests
     {
         const string ArcherHex = "0A026831 1206617263686572 1802 2064 5803 B802DC0B";

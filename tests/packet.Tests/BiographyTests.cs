@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 6: start a biography.
+    // Start a biography.
     public class BiographyTests
     {
         [Fact]

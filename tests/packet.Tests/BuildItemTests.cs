@@ -3,7 +3,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 2: the share of a build done, from the server's times and the real seconds since the last update.
+    // The share of a build done, from the server's times and the real seconds since the last update.
     public class BuildItemTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 5: start, finish and instantly finish a campaign.
+    // Start, finish and instantly finish a campaign.
     public class CampaignTests
     {
         [Fact]

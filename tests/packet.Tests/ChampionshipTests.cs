@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 9: championship and leaderboards.
+    // Championship and leaderboards.
     public class ChampionshipTests
     {
         const string UserHex = "0A0161 120177 1A016B 22014E 280C";

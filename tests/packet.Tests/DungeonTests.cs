@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 7: start, finish, retreat from, revive in and refresh a dungeon; instantly finish a boss.
+    // Start, finish, retreat from, revive in and refresh a dungeon; instantly finish a boss.
     public class DungeonTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 10: flipcard, world drop, lucky bag, limited attendance and special party events; achievements; mail.
+    // Flipcard, world drop, lucky bag, limited attendance and special party events; achievements; mail.
     public class EventTests
     {
         [Fact]

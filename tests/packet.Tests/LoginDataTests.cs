@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 1: the kingdom and world data that the server sends at login and load.
+    // The kingdom and world data that the server sends at login and load.
     public class LoginDataTests
     {
         [Fact]

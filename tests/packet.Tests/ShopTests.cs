@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 11: banners, features, costume sales, buying an item.
+    // Banners, features, costume sales, buying an item.
     public class ShopTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 8: set and remove forces, find, start, finish and retreat from a siege, spot status, tax.
+    // Set and remove forces, find, start, finish and retreat from a siege, spot status, tax.
     public class SiegeTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // Job 4: a wave unit's hero type name, through the converters that the caller hands in.
+    // A wave unit's hero type name, through the converters that the caller hands in.
     // The converters are static, so every test that sets them is in this one class and runs in turn.
     public class WaveForceUnitTypeTests : IDisposable
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace packet.Tests
 {
-    // The wire rules that every job rests on.
+    // The wire rules that every message rests on.
     public class WireRuleTests
     {
         [Fact]
